@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static Smarterbox_Configurator.Tests.FormDriver;
+
+namespace Smarterbox_Configurator.Tests
+{
+    public class WindowTests
+    {
+        // The controls that Ctrl+E shows; the form starts with the first four hidden.
+        private static readonly string[] ExpertControls = { "label5", "tbPassWord", "btnADOffset", "btnADZero", "label11", "lbSwitchPlay", "lbSwitchRP", "lbSwitchRec", "groupBox6" };
+        private static readonly string[] HiddenControls = ExpertControls.Take(4).ToArray();
+
+        private static string[] SwitchPoints(MainForm form)
+        {
+            return new[] { "lbSwitchRec", "lbSwitchRP", "lbSwitchPlay" }.Select(l => Get<Label>(form, l).Text).ToArray();
+        }
+
+        [Fact]
+        public void ProgramOpensTheMainWindowWithItsImagesAndIcon()
+        {
+            MainForm shown = null;
+            bool drawn = false;
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    shown = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
+                    if (shown == null) return;
+                    drawn = shown.Icon != null
+                        && new[] { "btnWrite", "btnSearch", "btnRefreshLimit" }.All(b => Get<Button>(shown, b).Image != null)
+                        && new[] { "pictureBox1", "pictureBox2", "pictureBox3" }.All(p => Get<PictureBox>(shown, p).Image != null);
+                    shown.Close();
+                };
+                timer.Start();
+                typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+            }
+            Assert.NotNull(shown);
+            Assert.True(drawn);
+        }
+
+        [Fact]
+        public void JibChoiceSetsTheSwitchPointsFromTheLimitMatrix()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                var doubleSpeed = Get<CheckBox>(form, "cbDoubleSpeed");
+
+                Get<RadioButton>(form, "rb4").Checked = true;
+                Assert.Equal(new[] { "0.520", "0.580", "0.600" }, SwitchPoints(form));
+                Assert.False(doubleSpeed.Enabled);
+
+                // A 15 ft jib turns 2x Speed on, and clearing it goes back to the normal row.
+                Get<RadioButton>(form, "rb1").Checked = true;
+                Assert.True(doubleSpeed.Checked);
+                Assert.Equal(new[] { "0.350", "0.370", "0.410" }, SwitchPoints(form));
+                doubleSpeed.Checked = false;
+                Assert.Equal(new[] { "0.580", "0.620", "0.700" }, SwitchPoints(form));
+
+                Get<RadioButton>(form, "rbc").Checked = true;
+                Get<NumericUpDown>(form, "nmLimit").Value = 0.655m;
+                Assert.Equal(new[] { "0.655", "0.655", "0.655" }, SwitchPoints(form));
+                Assert.False(doubleSpeed.Enabled);
+            }
+        }
+
+        [Fact]
+        public void LockCopiesAccelerationIntoDecelerationAndUnlockFreesIt()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                var lockBox = Get<CheckBox>(form, "cbLock");
+                var deceleration = Get<NumericUpDown>(form, "nmRampD");
+                Get<NumericUpDown>(form, "nmRampA").Value = 33;
+
+                lockBox.Checked = true;
+                Assert.Equal(33, deceleration.Value);
+                Assert.False(deceleration.Enabled);
+
+                lockBox.Checked = false;
+                Assert.True(deceleration.Enabled);
+            }
+        }
+
+        /// <summary>
+        /// Presses Ctrl+E on the form and answers the password dialog with the given text.
+        /// </summary>
+        internal static void PressCtrlE(MainForm form, string password)
+        {
+            Answering(() => Call(form, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.E)), pass =>
+            {
+                Get<TextBox>(pass, "tbPass").Text = password;
+                pass.BeginInvoke((Action)Get<Button>(pass, "btnOK").PerformClick);
+            });
+        }
+
+        internal static string ExpertPassword
+        {
+            get { return (string)typeof(Pass).GetField("ExpertPassword", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null); }
+        }
+
+        [Fact]
+        public void CtrlEWithThePasswordShowsTheExpertControls()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                Assert.DoesNotContain(HiddenControls, c => Get<Control>(form, c).Visible);
+                PressCtrlE(form, ExpertPassword);
+                Assert.All(ExpertControls, c => Assert.True(Get<Control>(form, c).Visible, c));
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordWarnsAndKeepsTheDialogUntilCancel()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                int step = 0;
+                string boxAfterWarning = null;
+                var texts = Answering(() => Call(form, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.E)), pass =>
+                {
+                    var box = Get<TextBox>(pass, "tbPass");
+                    if (step++ == 0)
+                    {
+                        box.Text = "not the password";
+                        pass.BeginInvoke((Action)Get<Button>(pass, "btnOK").PerformClick);
+                    }
+                    else
+                    {
+                        boxAfterWarning = box.Text;
+                        pass.BeginInvoke((Action)Get<Button>(pass, "btnCancel").PerformClick);
+                    }
+                });
+                Assert.Equal(new[] { "Wrong password!" }, texts);
+                Assert.Equal("", boxAfterWarning);
+                Assert.DoesNotContain(HiddenControls, c => Get<Control>(form, c).Visible);
+            }
+        }
+    }
+}
