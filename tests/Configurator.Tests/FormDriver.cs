@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+// The forms share one display and the tests one unit: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Smarterbox_Configurator.Tests
 {
