@@ -38,7 +38,7 @@ namespace Smarterbox_Configurator.Tests
             form.Show();
             Get<Button>(form, "btnSearch").PerformClick();
             Get<ListBox>(form, "lboxDevices").SelectedIndex = 0;
-            if (expert) WindowTests.PressCtrlE(form, WindowTests.ExpertPassword);
+            if (expert) WindowTests.EnterExpertMode(form);
             return form;
         }
 
@@ -77,7 +77,7 @@ namespace Smarterbox_Configurator.Tests
                 Assert.Equal(1, Get<ComboBox>(form, "cbModus").SelectedIndex);
                 Assert.True(Get<RadioButton>(form, "rb2").Checked);
                 Assert.True(Get<CheckBox>(form, "cbDoubleSpeed").Checked);
-                Assert.Equal(new[] { "0.300", "0.330", "0.350" }, new[] { "lbSwitchRec", "lbSwitchRP", "lbSwitchPlay" }.Select(l => Get<Label>(form, l).Text));
+                Assert.Equal(new[] { "0.300", "0.330", "0.350" }, WindowTests.SwitchPoints(form));
                 Assert.Equal("crane A", Get<TextBox>(form, "tbNote").Text);
             }
         }

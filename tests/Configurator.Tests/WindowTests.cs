@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -12,7 +13,7 @@ namespace Smarterbox_Configurator.Tests
         private static readonly string[] ExpertControls = { "label5", "tbPassWord", "btnADOffset", "btnADZero", "label11", "lbSwitchPlay", "lbSwitchRP", "lbSwitchRec", "groupBox6" };
         private static readonly string[] HiddenControls = ExpertControls.Take(4).ToArray();
 
-        private static string[] SwitchPoints(MainForm form)
+        internal static string[] SwitchPoints(MainForm form)
         {
             return new[] { "lbSwitchRec", "lbSwitchRP", "lbSwitchPlay" }.Select(l => Get<Label>(form, l).Text).ToArray();
         }
@@ -86,18 +87,27 @@ namespace Smarterbox_Configurator.Tests
         }
 
         /// <summary>
-        /// Presses Ctrl+E on the form and answers the password dialog with the given text.
+        /// Presses Ctrl+E on the form and hands the password dialog to dialog; returns the texts
+        /// of the message boxes answered on the way.
         /// </summary>
-        internal static void PressCtrlE(MainForm form, string password)
+        private static List<string> PressCtrlE(MainForm form, Action<Form> dialog)
         {
-            Answering(() => Call(form, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.E)), pass =>
+            return Answering(() => Call(form, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.E)), dialog);
+        }
+
+        /// <summary>
+        /// Presses Ctrl+E and answers the password dialog with the expert password.
+        /// </summary>
+        internal static void EnterExpertMode(MainForm form)
+        {
+            PressCtrlE(form, pass =>
             {
-                Get<TextBox>(pass, "tbPass").Text = password;
+                Get<TextBox>(pass, "tbPass").Text = ExpertPassword;
                 pass.BeginInvoke((Action)Get<Button>(pass, "btnOK").PerformClick);
             });
         }
 
-        internal static string ExpertPassword
+        private static string ExpertPassword
         {
             get { return (string)typeof(Pass).GetField("ExpertPassword", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null); }
         }
@@ -109,7 +119,7 @@ namespace Smarterbox_Configurator.Tests
             {
                 form.Show();
                 Assert.DoesNotContain(HiddenControls, c => Get<Control>(form, c).Visible);
-                PressCtrlE(form, ExpertPassword);
+                EnterExpertMode(form);
                 Assert.All(ExpertControls, c => Assert.True(Get<Control>(form, c).Visible, c));
             }
         }
@@ -122,7 +132,7 @@ namespace Smarterbox_Configurator.Tests
                 form.Show();
                 int step = 0;
                 string boxAfterWarning = null;
-                var texts = Answering(() => Call(form, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.E)), pass =>
+                var texts = PressCtrlE(form, pass =>
                 {
                     var box = Get<TextBox>(pass, "tbPass");
                     if (step++ == 0)
