@@ -255,6 +255,7 @@ namespace Smarterbox_Configurator
 
         public string UserNote()
         {
+            int oldTimeout=Com.Port.ReadTimeout;
             try
             {
                 if (!Com.Port.IsOpen)
@@ -262,14 +263,12 @@ namespace Smarterbox_Configurator
                     Com.Port.Open();
                 }
 
-                int oldTimeout=Com.Port.ReadTimeout;
-                // The note reply is given 2 s instead of 200 ms; the old timeout is restored only
-                // on success.
+                // The note reply is given 2 s instead of 200 ms; the old timeout is restored
+                // afterwards, also when the read fails.
                 Com.Port.ReadTimeout = 2000;
 
                 Com.WriteData("RNT", "");
                 string retval = Com.Port.ReadLine();
-                Com.Port.ReadTimeout = oldTimeout;
 
                 Com.Port.Close();
                 retval = retval.Substring(2).Trim();
@@ -280,6 +279,10 @@ namespace Smarterbox_Configurator
             catch
             {
                 return "<<empty>>";
+            }
+            finally
+            {
+                Com.Port.ReadTimeout = oldTimeout;
             }
         }
 

@@ -49,7 +49,7 @@ namespace Smarterbox_Configurator
             tsInfo.Text = "Searching ports";
             // One progress step per port, advanced by the per-port search event.
             tsProgress.Maximum = SerialPort.GetPortNames().Count();
-            tsProgress.Value = 1;
+            tsProgress.Value = Math.Min(1, tsProgress.Maximum);
             lboxDevices.Items.Clear();
             lbFWver.Text = "";
             lbSN.Text = "";
@@ -616,9 +616,9 @@ namespace Smarterbox_Configurator
             // last, so its state wins.
             if (jibtype == 0 || jibtype == 40 || jibtype == 50)
             {
-                // custom and single speed jibs
-                cbDoubleSpeed.Checked = false;
+                // custom and single speed jibs; disabled first, so clearing it keeps this jib
                 cbDoubleSpeed.Enabled = false;   
+                cbDoubleSpeed.Checked = false;
             }
             else
             {
@@ -634,8 +634,8 @@ namespace Smarterbox_Configurator
             try
             {
 				
-                // Clearing double speed on a 40 or 50 ft jib switches to custom.
-                if (((CheckBox)sender).Checked == false)
+                // Clearing an enabled double speed box on a 40 or 50 ft jib switches to custom.
+                if (((CheckBox)sender).Checked == false && ((CheckBox)sender).Enabled)
                 {
                     // "mutanti" jib simple -> changed
                     if (JibType == 40 || JibType == 50)

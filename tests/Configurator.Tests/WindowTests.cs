@@ -60,6 +60,12 @@ namespace Smarterbox_Configurator.Tests
                 doubleSpeed.Checked = false;
                 Assert.Equal(new[] { "0.580", "0.620", "0.700" }, SwitchPoints(form));
 
+                // A 50 ft jib clears 2x Speed and stays chosen.
+                doubleSpeed.Checked = true;
+                Get<RadioButton>(form, "rb5").Checked = true;
+                Assert.True(Get<RadioButton>(form, "rb5").Checked);
+                Assert.Equal(new[] { "0.400", "0.480", "0.560" }, SwitchPoints(form));
+
                 Get<RadioButton>(form, "rbc").Checked = true;
                 Get<NumericUpDown>(form, "nmLimit").Value = 0.655m;
                 Assert.Equal(new[] { "0.655", "0.655", "0.655" }, SwitchPoints(form));
