@@ -99,29 +99,29 @@ namespace Smarterbox_Configurator
                     lbFWver.Text = device.FWVersion;
 
                     // SW Zero compensation constant
-                    int yep = lDevices.ZeroConst();
-                    if (yep >= 0)
-                        nmSWZero.Value = yep;
+                    int zeroConst = lDevices.ZeroConst();
+                    if (zeroConst >= 0)
+                        nmSWZero.Value = zeroConst;
                     // The short pauses between queries space out the serial requests; each read is
                     // a separate exchange on the selected port.
                     Thread.Sleep(36);
                     // Reverse play compensation
 
-                    int gnar = lDevices.ReverseConst();
-                    if (gnar < 0) gnar = 0;
+                    int reverseWhole = lDevices.ReverseConst();
+                    if (reverseWhole < 0) reverseWhole = 0;
                     Thread.Sleep(52);
 
-                    int gump = lDevices.ReverseConsDec();
-                    if (gump >= 0)
+                    int reverseTenths = lDevices.ReverseConsDec();
+                    if (reverseTenths >= 0)
                     {
                         // Reverse play is read as two integers, whole part and tenths, e.g. 13 and
                         // 5 give 13.5. A missing tenths value (negative) leaves just the whole
                         // part.
-                        nmReversePlay.Value = ((decimal)gnar) + (Convert.ToDecimal((decimal)gump / 10));
+                        nmReversePlay.Value = reverseWhole + (decimal)reverseTenths / 10;
                     }
                     else
                     {
-                        nmReversePlay.Value = (decimal)gnar;
+                        nmReversePlay.Value = reverseWhole;
                     }
                     Thread.Sleep(54);
 
@@ -160,7 +160,7 @@ namespace Smarterbox_Configurator
                     if (t == 1) cbModus.SelectedIndex = 1;
                     // auxiliary variable t
                     // is used to detect the current jib
-                    int jibid = 0;
+                    int customLimit = 0;
                     t = lDevices.JibType();
                     // Device codes 1..5 map to 15..50 ft; anything else is treated as custom. 40
                     // and 50 ft are single speed only.
@@ -200,8 +200,8 @@ namespace Smarterbox_Configurator
 							cbDoubleSpeed.Enabled = false;
 							// Custom jib: the middle limit point is shown in the editable limit
 							// field, in thousandths, e.g. 650 gives 0.650.
-							jibid = lDevices.LimitValueMiddle();
-							nmLimit.Value = (decimal)jibid / 1000;
+							customLimit = lDevices.LimitValueMiddle();
+							nmLimit.Value = (decimal)customLimit / 1000;
 							break;
                     }
 
