@@ -46,7 +46,7 @@ namespace Smarterbox_Configurator
 			this.btnADOffset = new System.Windows.Forms.Button();
 			this.btnSearch = new System.Windows.Forms.Button();
             this.lboxDevices = new System.Windows.Forms.ListBox();
-            this.tbPassWord = new System.Windows.Forms.TextBox();
+            this.tbSerialNumber = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.chbClearEEprom = new System.Windows.Forms.CheckBox();
             this.label8 = new System.Windows.Forms.Label();
@@ -288,14 +288,14 @@ namespace Smarterbox_Configurator
             this.lboxDevices.TabIndex = 2;
             this.lboxDevices.SelectedIndexChanged += new System.EventHandler(this.lboxDevices_SelectedIndexChanged);
             // 
-            // tbPassWord
+            // tbSerialNumber
             // 
-            this.tbPassWord.Location = new System.Drawing.Point(100, 213);
-            this.tbPassWord.Name = "tbPassWord";
-            this.tbPassWord.Size = new System.Drawing.Size(106, 20);
-            this.tbPassWord.TabIndex = 11;
-            this.toolTip1.SetToolTip(this.tbPassWord, "Default: MEMxxx, where xxx is S/N");
-            this.tbPassWord.Visible = false;
+            this.tbSerialNumber.Location = new System.Drawing.Point(100, 213);
+            this.tbSerialNumber.Name = "tbSerialNumber";
+            this.tbSerialNumber.Size = new System.Drawing.Size(106, 20);
+            this.tbSerialNumber.TabIndex = 11;
+            this.toolTip1.SetToolTip(this.tbSerialNumber, "Default: MEMxxx, where xxx is S/N");
+            this.tbSerialNumber.Visible = false;
             // 
             // label5
             // 
@@ -712,7 +712,7 @@ namespace Smarterbox_Configurator
             this.groupBox4.Controls.Add(this.label11);
             this.groupBox4.Controls.Add(this.nmMaxSpeed);
             this.groupBox4.Controls.Add(this.nmReversePlay);
-            this.groupBox4.Controls.Add(this.tbPassWord);
+            this.groupBox4.Controls.Add(this.tbSerialNumber);
             this.groupBox4.Controls.Add(this.nmSWZero);
             this.groupBox4.Controls.Add(this.label5);
             this.groupBox4.Controls.Add(this.label1);
@@ -877,7 +877,7 @@ namespace Smarterbox_Configurator
         private System.Windows.Forms.ToolStripStatusLabel tsInfo;
         private System.Windows.Forms.Label lbFWver;
         private System.Windows.Forms.ToolStripProgressBar tsProgress;
-        private System.Windows.Forms.TextBox tbPassWord;
+        private System.Windows.Forms.TextBox tbSerialNumber;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.CheckBox chbClearEEprom;
         private System.Windows.Forms.Label label8;

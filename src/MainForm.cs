@@ -57,7 +57,7 @@ namespace Smarterbox_Configurator
             // to a new one.
             nmReversePlay.Value = 13;
             nmSWZero.Value = 2046;
-            tbPassWord.Text = "";
+            tbSerialNumber.Text = "";
             nmRampA.Value = 13;
             nmRampD.Value = 20;
             cbLock.Checked = false;
@@ -95,7 +95,7 @@ namespace Smarterbox_Configurator
                     // Later reads and writes go to this port until another device is selected.
                     lDevices.PortName = device.Port;
                     lbSN.Text = device.SN;
-                    tbPassWord.Text = device.SN;
+                    tbSerialNumber.Text = device.SN;
                     lbFWver.Text = device.FWVersion;
 
                     // SW Zero compensation constant
@@ -271,16 +271,16 @@ namespace Smarterbox_Configurator
                                     MessageBoxIcon.Question) == DialogResult.No)
                     return;
             // short check of data
-            if (tbPassWord.Visible == true)
+            if (tbSerialNumber.Visible == true)
             {
                 // Expert mode shows the serial field, and a serial is then always sent; it must be
                 // exactly 6 ASCII letters or digits.
-                if (tbPassWord.TextLength != 6)
+                if (tbSerialNumber.TextLength != 6)
                 {
                     MessageBox.Show("Serial number must be 6 chars long!", "Configurator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                string s = tbPassWord.Text;
+                string s = tbSerialNumber.Text;
                 for (int i = 0; i < s.Length; i++)
                 {
                     char a = s[i];
@@ -301,19 +301,19 @@ namespace Smarterbox_Configurator
             
             // data are correct
             // get particularly values
-            #region Reverse play compesation divide - MSB and LSB
-            string MSB, LSB;
+            #region Reverse play compesation divide - whole and tenths
+            string whole, tenths;
             // If splitting fails, the reverse play step is skipped silently and the remaining
             // writes still run.
-            if (GetValuesFromNumericUpDown(nmReversePlay.Value, out MSB, out LSB))
+            if (GetValuesFromNumericUpDown(nmReversePlay.Value, out whole, out tenths))
             {
-                if (lDevices.SendData("REVC", MSB) == false)
+                if (lDevices.SendData("REVC", whole) == false)
                 {
                     MessageBox.Show("Error while sending data", "Configurator", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 Thread.Sleep(100);
-                if (lDevices.SendData("REVD", LSB) == false)
+                if (lDevices.SendData("REVD", tenths) == false)
                 {
                     MessageBox.Show("Error while sending data", "Configurator", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -343,7 +343,7 @@ namespace Smarterbox_Configurator
             if (serno == true)
             {
                 Thread.Sleep(100);
-                if (lDevices.SendData("NSN", tbPassWord.Text.Trim()) == false)
+                if (lDevices.SendData("NSN", tbSerialNumber.Text.Trim()) == false)
                 {
                     MessageBox.Show("Error while sending data", "Configurator", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -526,7 +526,7 @@ namespace Smarterbox_Configurator
                 if (passform.ShowDialog() == DialogResult.OK)
                 {
                     label5.Visible = true;
-                    tbPassWord.Visible = true;
+                    tbSerialNumber.Visible = true;
                     label11.Visible = true;
                     lbSwitchPlay.Visible = true;
                     lbSwitchRP.Visible = true;
@@ -563,7 +563,7 @@ namespace Smarterbox_Configurator
         /// Updates the three switch-point labels from the table for a known jib, or repeats the
         /// custom limit in all three.
         /// </summary>
-        private void ShowValuesFormMatrix()
+        private void ShowValuesFromMatrix()
         {
             int jibtype = -1;
             switch (JibType)
@@ -611,7 +611,7 @@ namespace Smarterbox_Configurator
 
             }
             JibType = jibtype;
-            ShowValuesFormMatrix();
+            ShowValuesFromMatrix();
             // Fires for both the button being cleared and the one being set; the checked one runs
             // last, so its state wins.
             if (jibtype == 0 || jibtype == 40 || jibtype == 50)
@@ -648,7 +648,7 @@ namespace Smarterbox_Configurator
             catch
             {
             }
-            ShowValuesFormMatrix();
+            ShowValuesFromMatrix();
         }
 
         /// <summary>
@@ -658,7 +658,7 @@ namespace Smarterbox_Configurator
         {
             if (rbc.Checked)
             {
-                ShowValuesFormMatrix();
+                ShowValuesFromMatrix();
             }
         }
 

@@ -96,7 +96,7 @@ namespace Smarterbox_Configurator.Tests
                 Get<ComboBox>(form, "cbModus").SelectedIndex = 0;
                 Get<RadioButton>(form, "rb3").Checked = true;
                 Get<TextBox>(form, "tbNote").Text = "north gate";
-                Get<TextBox>(form, "tbPassWord").Text = "NEW123";
+                Get<TextBox>(form, "tbSerialNumber").Text = "NEW123";
                 Get<CheckBox>(form, "chbClearEEprom").Checked = true;
                 int logBefore = UnitLog().Length;
 
@@ -147,7 +147,7 @@ namespace Smarterbox_Configurator.Tests
         {
             using (var form = OpenAndSelectTheUnit(true))
             {
-                var serial = Get<TextBox>(form, "tbPassWord");
+                var serial = Get<TextBox>(form, "tbSerialNumber");
                 var write = Get<Button>(form, "btnWrite");
                 int logBefore = UnitLog().Length;
 

@@ -10,7 +10,7 @@ namespace Smarterbox_Configurator.Tests
     public class WindowTests
     {
         // The controls that Ctrl+E shows; the form starts with the first four hidden.
-        private static readonly string[] ExpertControls = { "label5", "tbPassWord", "btnADOffset", "btnADZero", "label11", "lbSwitchPlay", "lbSwitchRP", "lbSwitchRec", "groupBox6" };
+        private static readonly string[] ExpertControls = { "label5", "tbSerialNumber", "btnADOffset", "btnADZero", "label11", "lbSwitchPlay", "lbSwitchRP", "lbSwitchRec", "groupBox6" };
         private static readonly string[] HiddenControls = ExpertControls.Take(4).ToArray();
 
         internal static string[] SwitchPoints(MainForm form)
