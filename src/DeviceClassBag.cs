@@ -70,10 +70,9 @@ namespace Smarterbox_Configurator
                     // A bare CR ends any partial frame the unit may hold; its reply, or the 200 ms
                     // timeout, is thrown away.
                     Com.Port.WriteLine("\r");
-                    string trash;
                     try
                     {
-                        trash = Com.Port.ReadLine();
+                        Com.Port.ReadLine();
                     }
                     catch
                     {

@@ -148,8 +148,7 @@ namespace Smarterbox_Configurator
                     if (MaxS == 0) MaxS = 1;
                     // The device stores top speed on a 0..2048 scale and the field shows percent,
                     // e.g. 1024 / 2048 * 100 = 50. A zero reading becomes 1, about 0.05 %.
-                    decimal mxs_dec = (decimal)MaxS / 2048 * 100;
-                    nmMaxSpeed.Value = mxs_dec;
+                    nmMaxSpeed.Value = (decimal)MaxS / 2048 * 100;
                     Thread.Sleep(30);
 
                     int t;
@@ -367,10 +366,8 @@ namespace Smarterbox_Configurator
             }
 
             Thread.Sleep(28);
-            decimal x = 2048;
-            decimal y = nmMaxSpeed.Value / 100;
             // Inverse of the read scaling: 50 % gives 2048 * 0.5 = 1024, and 100 % gives 2048.
-            decimal mxspeed = x * y;
+            decimal mxspeed = 2048 * (nmMaxSpeed.Value / 100);
             
             if (lDevices.SendData("WMS", Convert.ToInt32(mxspeed).ToString()) == false)
             {
