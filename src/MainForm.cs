@@ -562,23 +562,23 @@ namespace Smarterbox_Configurator
         /// </summary>
         private void ShowValuesFromMatrix()
         {
-            int jibtype = -1;
+            int jibRow = -1;
             switch (JibType)
             {
                 case 15:
-                    jibtype = 0;
+                    jibRow = 0;
                     break;
                 case 20:
-                    jibtype = 1;
+                    jibRow = 1;
                     break;
                 case 30:
-                    jibtype = 2;
+                    jibRow = 2;
                     break;
                 case 40:
-                    jibtype = 3;
+                    jibRow = 3;
                     break;
                 case 50:
-                    jibtype = 4;
+                    jibRow = 4;
                     break;
                 default:
                     lbSwitchPlay.Text = nmLimit.Value.ToString("0.000");
@@ -586,11 +586,11 @@ namespace Smarterbox_Configurator
                     lbSwitchRec.Text = nmLimit.Value.ToString("0.000");
                     break;
             }
-            if (jibtype >= 0)
+            if (jibRow >= 0)
             {
-                lbSwitchPlay.Text = LimitMatrix[jibtype, cbDoubleSpeed.Checked ? 1 : 0, 2].ToString("0.000");
-                lbSwitchRP.Text = LimitMatrix[jibtype, cbDoubleSpeed.Checked ? 1 : 0, 1].ToString("0.000");
-                lbSwitchRec.Text = LimitMatrix[jibtype, cbDoubleSpeed.Checked ? 1 : 0, 0].ToString("0.000");
+                lbSwitchPlay.Text = LimitMatrix[jibRow, cbDoubleSpeed.Checked ? 1 : 0, 2].ToString("0.000");
+                lbSwitchRP.Text = LimitMatrix[jibRow, cbDoubleSpeed.Checked ? 1 : 0, 1].ToString("0.000");
+                lbSwitchRec.Text = LimitMatrix[jibRow, cbDoubleSpeed.Checked ? 1 : 0, 0].ToString("0.000");
             }
         }
 
